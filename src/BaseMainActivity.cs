@@ -10,9 +10,9 @@ namespace BaseWebView
     /// </summary>
     public class BaseMainActivity : Activity
     {
-        protected string mPhtoPath;
+        protected string mPhotoPath;
         protected string mDefaultAction;
-        protected string mFlieNameForLog;
+        protected string mFileNameForLog;
         protected bool mUseLog;
         protected List<string> mDefaultUrlList;
         protected string mFirstPage;

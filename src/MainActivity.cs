@@ -14,9 +14,9 @@ namespace BRIVILIA
         /// </summary>
         public MainActivity()
         {
-            mPhtoPath = "/d/BRIVILIA.html";
+            mPhotoPath = "/d/BRIVILIA.html";
             mDefaultAction = "/d/BRIVILIA.html";
-            mFlieNameForLog = "BRIVILIA";
+            mFileNameForLog = "BRIVILIA";
             mUseLog = false;
             System.Collections.Generic.List<string> urlList = new System.Collections.Generic.List<string>();
             urlList.Add("https://h.portal.example");
