@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Android.App;
 
 namespace BRIVILIA
@@ -18,12 +19,13 @@ namespace BRIVILIA
             mDefaultAction = "/d/BRIVILIA.html";
             mFileNameForLog = "BRIVILIA";
             mUseLog = false;
-            System.Collections.Generic.List<string> urlList = new System.Collections.Generic.List<string>();
-            urlList.Add("https://h.portal.example");
-            urlList.Add("https://j.portal.example");
-            urlList.Add("https://k.portal.example");
-            urlList.Add("https://s.portal.example");
-            mDefaultUrlList = urlList;
+            mDefaultUrlList = new List<string>
+            {
+                "https://h.portal.example",
+                "https://j.portal.example",
+                "https://k.portal.example",
+                "https://s.portal.example"
+            };
             mFirstPage = "/Home/Index";
         }
     }
